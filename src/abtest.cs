@@ -52,8 +52,7 @@ return true;
 		        {
 			        // An empty array rather than null, so callers that iterate it or read Length
 			        // get zero tag properties without a null check.
-			        Kernel.Tag.ITagProperty[] ret = new Kernel.Tag.ITagProperty[0];
-			        return ret;
+			        return new Kernel.Tag.ITagProperty[0];
 		        }
 
      }
